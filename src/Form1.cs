@@ -67,9 +67,9 @@ namespace ArchiveSearch
             var mb1 = Interaction.MsgBox($"Download {name} library?", MsgBoxStyle.YesNo, "Download library?");
             if (mb1 == MsgBoxResult.Yes)
             {
-                var url = "http://files.example/scriptFiles/" + name;
+                var url = My.MySettingsProperty.Settings.ScriptFilesUrl + name;
                 var pathTemp = System.IO.Path.GetTempPath() + "\\ArchiveSearch.tmp";
-                var path = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + "\\" + name;
+                var path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), name);
                 My.MyProject.Computer.Network.DownloadFile(url, pathTemp, "", "", false, 500, true);
                 var mb2 = Interaction.MsgBox("Download from files.example in " + path + "?", MsgBoxStyle.YesNo, "Save?");
                 if (mb2 == MsgBoxResult.Yes)

@@ -37,6 +37,15 @@ namespace ArchiveSearch.My {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://files.example/scriptFiles/")]
+        public string ScriptFilesUrl {
+            get {
+                return ((string)(this["ScriptFilesUrl"]));
+            }
+        }
     }
 }
 

@@ -1,0 +1,1 @@
+Placeholder for ObjectLibrary/ObjectLibrary.vb from the files.example stand-in.

@@ -1,0 +1,1 @@
+Placeholder for file.vb from the files.example stand-in.

@@ -1,0 +1,1 @@
+Placeholder for ping/ping.vb from the files.example stand-in.

@@ -1,0 +1,1 @@
+Placeholder for rnd/rnd.vb from the files.example stand-in.
