@@ -70,7 +70,7 @@ namespace ArchiveSearch
                 var url = My.MySettingsProperty.Settings.ScriptFilesUrl + name;
                 var pathTemp = System.IO.Path.GetTempPath() + "\\ArchiveSearch.tmp";
                 var path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), name);
-                My.MyProject.Computer.Network.DownloadFile(url, pathTemp, "", "", false, 500, true);
+                My.MyProject.Computer.Network.DownloadFile(url, pathTemp, "", "", false, 100000, true);
                 var mb2 = Interaction.MsgBox("Download from files.example in " + path + "?", MsgBoxStyle.YesNo, "Save?");
                 if (mb2 == MsgBoxResult.Yes)
                 {
@@ -85,9 +85,10 @@ namespace ArchiveSearch
 
                     My.MyProject.Computer.FileSystem.CopyFile(pathTemp, path);
                     Interaction.MsgBox("Download is done!", MsgBoxStyle.OkOnly, "Download is done!");
-                    My.MyProject.Computer.FileSystem.WriteAllText(pathTemp, "", false);
-                    My.MyProject.Computer.FileSystem.DeleteFile(pathTemp);
                 }
+
+                My.MyProject.Computer.FileSystem.WriteAllText(pathTemp, "", false);
+                My.MyProject.Computer.FileSystem.DeleteFile(pathTemp);
             }
 
             ToolStripProgressBar1.Value = 0;

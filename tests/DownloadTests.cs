@@ -15,14 +15,17 @@ namespace ArchiveSearch.Tests
     {
         private static readonly string PathTemp = Path.GetTempPath() + "\\ArchiveSearch.tmp";
 
-        [Fact]
-        public void AnsweringYesSavesTheServedFileUnderTheProfile()
+        // A server slower than half a second to answer still gets the file saved.
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1000)]
+        public void AnsweringYesSavesTheServedFileUnderTheProfile(int delay)
         {
             var folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "rnd");
             var path = Path.Combine(folder, "rnd.vb");
             try
             {
-                Assert.Equal("/scriptFiles/rnd/rnd.vb", Download(8, "Yes", "Yes", "OK"));
+                Assert.Equal("/scriptFiles/rnd/rnd.vb", Download(8, delay, "Yes", "Yes", "OK"));
                 Assert.Equal("served rnd/rnd.vb", File.ReadAllText(path));
                 Assert.False(File.Exists(PathTemp));
             }
@@ -41,14 +44,14 @@ namespace ArchiveSearch.Tests
         {
             var path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "file.vb");
 
-            Assert.Null(Download(4, "No"));
+            Assert.Null(Download(4, 0, "No"));
             Assert.False(File.Exists(path));
             Assert.False(File.Exists(PathTemp));
         }
 
-        // Serves the item's name on 127.0.0.1, presses the Download button with the row focused, and answers
-        // each message box in turn; returns the path that the server was asked for, or null.
-        private static string Download(int row, params string[] answers)
+        // Serves the item's name on 127.0.0.1 after delay milliseconds, presses the Download button with the row
+        // focused, and answers each message box in turn; returns the path that the server was asked for, or null.
+        private static string Download(int row, int delay, params string[] answers)
         {
             var port = FreePort();
             var listener = new HttpListener();
@@ -57,6 +60,7 @@ namespace ArchiveSearch.Tests
             var requested = listener.GetContextAsync().ContinueWith(task =>
             {
                 var context = task.Result;
+                System.Threading.Thread.Sleep(delay);
                 var body = Encoding.UTF8.GetBytes("served " + context.Request.Url.AbsolutePath.Substring("/scriptFiles/".Length));
                 context.Response.OutputStream.Write(body, 0, body.Length);
                 context.Response.Close();
