@@ -26,8 +26,7 @@ namespace ArchiveSearch.My {
             get {
                 
                 if ((addedHandler == false)) {
-                    object obj = addedHandlerLockObject;
-                    lock (obj) {
+                    lock (addedHandlerLockObject) {
                         if ((addedHandler == false)) {
                             global::ArchiveSearch.My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
