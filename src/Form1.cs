@@ -79,7 +79,7 @@ namespace ArchiveSearch
                         My.MyProject.Computer.FileSystem.WriteAllText(path, "", false);
                         My.MyProject.Computer.FileSystem.DeleteFile(path);
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                     }
 
