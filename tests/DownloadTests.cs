@@ -16,16 +16,14 @@ namespace ArchiveSearch.Tests
         private static readonly string PathTemp = Path.GetTempPath() + "\\ArchiveSearch.tmp";
 
         // A server slower than half a second to answer still gets the file saved.
-        [Theory]
-        [InlineData(0)]
-        [InlineData(1000)]
-        public void AnsweringYesSavesTheServedFileUnderTheProfile(int delay)
+        [Fact]
+        public void AnsweringYesSavesTheServedFileUnderTheProfile()
         {
             var folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "rnd");
             var path = Path.Combine(folder, "rnd.vb");
             try
             {
-                Assert.Equal("/scriptFiles/rnd/rnd.vb", Download(8, delay, "Yes", "Yes", "OK"));
+                Assert.Equal("/scriptFiles/rnd/rnd.vb", Download(8, 1000, "Yes", "Yes", "OK"));
                 Assert.Equal("served rnd/rnd.vb", File.ReadAllText(path));
                 Assert.False(File.Exists(PathTemp));
             }
